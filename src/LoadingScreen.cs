@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class LoadingScreen : MonoBehaviour {
+	public static string levelname;
+}
