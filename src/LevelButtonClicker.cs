@@ -34,10 +34,10 @@ public class LevelButtonClicker : MonoBehaviour {
 	}
 	
 	 void OnMouseEnter(){
-		guiTexture.texture = (Texture)bghoverTex;
+		guiTexture.texture = bghoverTex;
 	}
 	void OnMouseExit(){
-		guiTexture.texture = (Texture)bgnormalTex;
+		guiTexture.texture = bgnormalTex;
 	}
 	void OnMouseDown() {
 		if(PlayerPrefs.GetInt("soundfx")==1)
